@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plug-in, with no ad network: an ad loads at once and closes once shown.
+// Stand-in for the Google Mobile Ads plug-in, with no ad network: an ad loads at once, never fails, and closes once shown.
 using System;
 namespace GoogleMobileAds.Api
 {
