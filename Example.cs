@@ -10,7 +10,7 @@ public class Example
 		{
 			foreach (object script in scripts)
 			{
-				script.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(script, null);
+				script.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(script, null);
 			}
 		}
 	}

@@ -35,6 +35,7 @@ public class AdmobScript : MonoBehaviour
         adUnitId = "unexpected_platform";
 #endif
 
+		this.interstitial?.Destroy();
 		// Initialize an InterstitialAd.
 		this.interstitial = new InterstitialAd(adUnitId);
 		// Create an empty ad request.

@@ -35,5 +35,8 @@ namespace GoogleMobileAds.Api
 			loaded = false;
 			OnAdClosed?.Invoke(this, EventArgs.Empty);
 		}
+		public void Destroy()
+		{
+		}
 	}
 }
